@@ -21,20 +21,20 @@ public class ThresholdTracker : MonoBehaviour
     void Update()
     {
         //进入该场景判定：血量3/2/1->x值与势力=3/2/1
-        if(PlayerState.Instance.Health<=30)
+        // The three tiers look at the Health the frame began with.
+        int health = PlayerState.Instance.Health;
+        if(health<=30)
         {
-            // This runs every frame while Health is 30 or lower, so Health is forced to 25 again
-            // on each frame.
             PlayerState.Instance.PoliceLevel = 1;
             // The assigned value is saved under "x" right away, so the capped Health persists.
             PlayerState.Instance.Health = 25;
             PlayerPrefs.SetInt("x", PlayerState.Instance.Health);
-            if (PlayerState.Instance.Health<=20)
+            if (health<=20)
             {
                 PlayerState.Instance.PoliceLevel = 2;
                 PlayerState.Instance.Health = 15;
                 PlayerPrefs.SetInt("x", PlayerState.Instance.Health);
-                if (PlayerState.Instance.Health<=10)
+                if (health<=10)
                 {
                     PlayerState.Instance.PoliceLevel = 3;
                     PlayerState.Instance.Health = 5;

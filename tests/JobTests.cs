@@ -145,6 +145,28 @@ public class JobTests
     }
 
     /// <summary>
+    /// A third Health tier and a second Vigilance tier, held on the next frame.
+    /// </summary>
+    [Fact]
+    public void PoliceAndEscapeLevels()
+    {
+        Set("Health", 8);
+        Set("Vigilance", 25);
+        for (int frame = 0; frame < 2; frame++)
+        {
+            scene.Frame();
+            Assert.Equal(3, Field("PoliceLevel"));
+            Assert.Equal(5, Field("Health"));
+            Assert.Equal(5, Saved("x"));
+            Assert.Equal(2, Field("EscapeLevel"));
+            Assert.Equal(70, Field("Tension"));
+            Assert.Equal(70, Saved("t"));
+            Assert.Equal("3", Label("ThresholdTracker.PoliceLevelText"));
+            Assert.Equal("2", Label("ThresholdTracker.EscapeLevelText"));
+        }
+    }
+
+    /// <summary>
     /// One level a frame for each track, at 50 progress or more.
     /// </summary>
     [Fact]
